@@ -49,7 +49,6 @@ namespace Cubepad
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "Credits";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Credits";
             this.ResumeLayout(false);
 

@@ -37,7 +37,7 @@ namespace Cubepad
             this.label1.Name = "label1";
             this.label1.Padding = new System.Windows.Forms.Padding(12);
             this.label1.TabIndex = 0;
-            this.label1.Text = "This program is provided as is, without warranty of any kind.";
+            this.label1.Text = "Cubepad is provided as is, without warranty of any kind.";
             // 
             // License
             // 
@@ -49,7 +49,6 @@ namespace Cubepad
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "License";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "License";
             this.ResumeLayout(false);
 
