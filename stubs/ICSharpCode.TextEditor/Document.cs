@@ -49,7 +49,8 @@ namespace ICSharpCode.TextEditor.Document
         }
 
         /// <summary>
-        /// The one selection a text box holds, or none.
+        /// The one selection a text box holds, or none. Under Mono, SelectionLength counts more
+        /// than the selected characters when the selection spans line breaks.
         /// </summary>
         public List<ISelection> SelectionCollection
         {
@@ -58,7 +59,7 @@ namespace ICSharpCode.TextEditor.Document
                 List<ISelection> selections = new List<ISelection>();
                 if (HasSomethingSelected)
                 {
-                    selections.Add(new Selection(textBox.SelectionStart, textBox.SelectionLength));
+                    selections.Add(new Selection(textBox.SelectionStart, textBox.SelectedText.Length));
                 }
                 return selections;
             }
@@ -110,10 +111,14 @@ namespace ICSharpCode.TextEditor.Document
             get { return textBox.Text.Length; }
         }
 
+        /// <summary>
+        /// Mono's TextBox.Select does not always select the range it is given once it spans line
+        /// breaks, so the text is rebuilt; the caret goes after the new text.
+        /// </summary>
         public void Replace(int offset, int length, string text)
         {
-            textBox.Select(offset, length);
-            textBox.SelectedText = text;
+            textBox.Text = textBox.Text.Substring(0, offset) + text + textBox.Text.Substring(offset + length);
+            textBox.Select(offset + text.Length, 0);
         }
     }
 }

@@ -25,6 +25,7 @@ namespace ICSharpCode.TextEditor
             textBox.AcceptsReturn = true;
             textBox.AcceptsTab = true;
             textBox.WordWrap = false;
+            textBox.MaxLength = int.MaxValue;
             textBox.ScrollBars = ScrollBars.Both;
             textBox.Dock = DockStyle.Fill;
             textBox.TextChanged += new EventHandler(textBox_TextChanged);
@@ -205,9 +206,13 @@ namespace ICSharpCode.TextEditor
             textBox.Paste();
         }
 
+        /// <summary>
+        /// Mono's TextBox.SelectAll selects nothing when the caret is at the end of a text that
+        /// ends with a line break; selecting the range from the start does.
+        /// </summary>
         public void SelectAll(object sender, EventArgs e)
         {
-            textBox.SelectAll();
+            textBox.Select(0, textBox.TextLength);
         }
     }
 }

@@ -185,8 +185,10 @@ namespace Cubepad.Tests
                 editor.Click(editor.Menu("Edit", "Delete"));
                 Assert.Equal("a\r\ndef", editor.TextEditor.Text);
 
+                editor.Box.Text = "a\r\ndef\r\n";
+                editor.Box.Select(editor.Box.TextLength, 0);
                 editor.Click(editor.Menu("Edit", "Select All"));
-                Assert.Equal("a\r\ndef", editor.Box.SelectedText);
+                Assert.Equal("a\r\ndef\r\n", editor.Box.SelectedText);
             });
         }
 
@@ -203,6 +205,11 @@ namespace Cubepad.Tests
                 editor.Box.Select(4, 3);
                 editor.Click(editor.Menu("Convert", "Case", "Lowercase"));
                 Assert.Equal("ABC def", editor.TextEditor.Text);
+
+                editor.Box.Text = "class Caf\u00e9 {\r\n    int x;\r\n}\r\n";
+                editor.Box.Select(0, 26);
+                editor.Click(editor.Menu("Convert", "Case", "Uppercase"));
+                Assert.Equal("CLASS CAF\u00c9 {\r\n    INT X;\r\n}\r\n", editor.TextEditor.Text);
             });
         }
 
