@@ -117,7 +117,7 @@ namespace ICSharpCode.TextEditor.Document
         /// </summary>
         public void Replace(int offset, int length, string text)
         {
-            textBox.Text = textBox.Text.Substring(0, offset) + text + textBox.Text.Substring(offset + length);
+            textBox.Text = textBox.Text.Remove(offset, length).Insert(offset, text);
             textBox.Select(offset + text.Length, 0);
         }
     }
