@@ -116,9 +116,9 @@ namespace Cubepad
             pasteToolStripMenuItem.ShortcutKeys = Keys.V | Keys.Control;
             pasteToolStripMenuItem.ShowShortcutKeys = true;
 
-            // Delete is registered as a menu shortcut, and its handler removes only the selected
-            // text.
-            deleteToolStripMenuItem.ShortcutKeys = Keys.Delete;
+            // Del is only shown beside Delete, not registered as its shortcut, so the key still
+            // reaches the editor and deletes the character after the caret when nothing is selected.
+            deleteToolStripMenuItem.ShortcutKeyDisplayString = "Del";
             deleteToolStripMenuItem.ShowShortcutKeys = true;
 
             selectAllToolStripMenuItem.ShortcutKeys = Keys.A | Keys.Control;
@@ -267,8 +267,8 @@ namespace Cubepad
                 xMLToolStripMenuItem.Font = new Font("Tahoma", 8.25f, FontStyle.Regular);
 
                 toolStripStatusLabel1.Text = "Cube Client Log File";
-                saveFileDialog1.FilterIndex = 15;
-                openFileDialog1.FilterIndex = 15;
+                saveFileDialog1.FilterIndex = 16;
+                openFileDialog1.FilterIndex = 16;
             }
             else if (currentlang == "CubeMapConfig")
             {
@@ -673,8 +673,9 @@ namespace Cubepad
         /// <summary>
         /// Runs on every close, including Exit, because Close raises FormClosing. No clears the
         /// text, and the form then closes. Yes saves through the Save handler, which may prompt for
-        /// a name, and the form then closes. Cancel sets e.Cancel, which is the only way the window
-        /// stays open. Any exception is swallowed, so the close then goes ahead.
+        /// a name, and the form then closes, unless that save dialog is cancelled. Cancel sets
+        /// e.Cancel and keeps the window open. Any exception is swallowed, so the close then goes
+        /// ahead.
         /// </summary>
         public void formclose(object sender, FormClosingEventArgs e)
         {
@@ -692,6 +693,8 @@ namespace Cubepad
                     // Reuses the Save menu handler so a never-saved document gets the save dialog,
                     // and an existing one is written back to saveFileDialog1.FileName.
                     saveToolStripMenuItem_Click((object)this, new EventArgs());
+                    // A cancelled save dialog leaves the name empty, and the window then stays open.
+                    e.Cancel = saveFileDialog1.FileName == "";
                 }
                 else if (result == DialogResult.Cancel)
                 {
@@ -801,9 +804,9 @@ namespace Cubepad
 
         /// <summary>
         /// Offers to save the current text, then shows the open dialog and loads the chosen file.
-        /// On Yes with no file yet, the save dialog comes first, then the open dialog. Exceptions
-        /// from either dialog or file call are swallowed, and the editor keeps whatever state it
-        /// reached.
+        /// On Yes with no file yet, the save dialog comes first, then the open dialog. A cancelled
+        /// open dialog leaves the editor as it is. Exceptions from either dialog or file call are
+        /// swallowed, and the editor keeps whatever state it reached.
         /// </summary>
         private void openToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -814,7 +817,10 @@ namespace Cubepad
 
                 if (result == DialogResult.No)
                 {
-                    openFileDialog1.ShowDialog();
+                    if (openFileDialog1.ShowDialog() != DialogResult.OK)
+                    {
+                        return;
+                    }
                     this.textEditorControl1.LoadFile(openFileDialog1.FileName);
 
                     // Only the file name without its folder goes to the fourth status label.
@@ -836,7 +842,10 @@ namespace Cubepad
 
                         this.textEditorControl1.SaveFile(saveFileDialog1.FileName);
 
-                        openFileDialog1.ShowDialog();
+                        if (openFileDialog1.ShowDialog() != DialogResult.OK)
+                        {
+                            return;
+                        }
                         this.textEditorControl1.LoadFile(openFileDialog1.FileName);
 
                         toolStripStatusLabel4.Text = Path.GetFileName(openFileDialog1.FileName);
@@ -849,7 +858,10 @@ namespace Cubepad
                     {
                         this.textEditorControl1.SaveFile(saveFileDialog1.FileName);
 
-                        openFileDialog1.ShowDialog();
+                        if (openFileDialog1.ShowDialog() != DialogResult.OK)
+                        {
+                            return;
+                        }
                         this.textEditorControl1.LoadFile(openFileDialog1.FileName);
 
                         toolStripStatusLabel4.Text = Path.GetFileName(openFileDialog1.FileName);
@@ -894,14 +906,17 @@ namespace Cubepad
         }
 
         /// <summary>
-        /// Always prompts for a path. The chosen name stays in saveFileDialog1.FileName, so later
-        /// plain Saves write to it.
+        /// Always prompts for a path, and a cancelled dialog writes nothing. The chosen name stays
+        /// in saveFileDialog1.FileName, so later plain Saves write to it.
         /// </summary>
         private void saveAsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             try
             {
-                saveFileDialog1.ShowDialog();
+                if (saveFileDialog1.ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
 
                 this.textEditorControl1.SaveFile(saveFileDialog1.FileName);
 
@@ -1372,8 +1387,9 @@ namespace Cubepad
         }
 
         /// <summary>
-        /// Toolbar Open button. It loads the chosen file and copies its path into the save dialog,
-        /// after an optional save of the current text. Exceptions are swallowed.
+        /// Toolbar Open button. It loads the chosen file, shows its name, picks its highlighting
+        /// and copies its path into the save dialog, after an optional save of the current text.
+        /// Exceptions are swallowed.
         /// </summary>
         private void toolStripButton2_Click(object sender, EventArgs e)
         {
@@ -1384,11 +1400,18 @@ namespace Cubepad
 
                 if (result == DialogResult.No)
                 {
-                    openFileDialog1.ShowDialog();
+                    if (openFileDialog1.ShowDialog() != DialogResult.OK)
+                    {
+                        return;
+                    }
                     this.textEditorControl1.LoadFile(openFileDialog1.FileName);
+
+                    toolStripStatusLabel4.Text = Path.GetFileName(openFileDialog1.FileName);
 
                     // Copying the opened path lets a later Save write back to the same file.
                     this.saveFileDialog1.FileName = openFileDialog1.FileName;
+
+                    checkext(textEditorControl1, e);
                 }
                 else if (result == DialogResult.Yes)
                 {
@@ -1398,19 +1421,33 @@ namespace Cubepad
 
                         this.textEditorControl1.SaveFile(saveFileDialog1.FileName);
 
-                        openFileDialog1.ShowDialog();
+                        if (openFileDialog1.ShowDialog() != DialogResult.OK)
+                        {
+                            return;
+                        }
                         this.textEditorControl1.LoadFile(openFileDialog1.FileName);
 
+                        toolStripStatusLabel4.Text = Path.GetFileName(openFileDialog1.FileName);
+
                         this.saveFileDialog1.FileName = openFileDialog1.FileName;
+
+                        checkext(textEditorControl1, e);
                     }
                     else
                     {
                         this.textEditorControl1.SaveFile(saveFileDialog1.FileName);
 
-                        openFileDialog1.ShowDialog();
+                        if (openFileDialog1.ShowDialog() != DialogResult.OK)
+                        {
+                            return;
+                        }
                         this.textEditorControl1.LoadFile(openFileDialog1.FileName);
 
+                        toolStripStatusLabel4.Text = Path.GetFileName(openFileDialog1.FileName);
+
                         this.saveFileDialog1.FileName = openFileDialog1.FileName;
+
+                        checkext(textEditorControl1, e);
                     }
                 }
             }

@@ -71,6 +71,8 @@ namespace Cubepad.Tests
             Directory.CreateDirectory(Folder);
             Form.Show();
             Application.DoEvents();
+            // Mono's file dialogs refuse a typed path while they show a folder that is missing.
+            SaveDialog.InitialDirectory = Folder;
         }
 
         public TextEditorControl TextEditor
@@ -127,7 +129,8 @@ namespace Cubepad.Tests
 
         /// <summary>
         /// Clicks the item, answering each modal dialog that opens meanwhile with the next answer:
-        /// a DialogResult, or a path that the save dialog then returns. Cancel when none is left.
+        /// a DialogResult, or a path typed into the file dialog, which then returns OK. Cancel when
+        /// none is left.
         /// Returns how many dialogs opened.
         /// </summary>
         public int Click(ToolStripItem item, params object[] answers)
@@ -152,10 +155,19 @@ namespace Cubepad.Tests
                             seen++;
                             if (answer is string)
                             {
-                                SaveDialog.FileName = (string)answer;
+                                Controls(dialog).OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = (string)answer;
                                 answer = DialogResult.OK;
                             }
-                            dialog.DialogResult = (DialogResult)answer;
+                            // A file dialog returns OK only through its Open or Save button, whose
+                            // own message boxes are answered by later ticks.
+                            if ((DialogResult)answer == DialogResult.OK && dialog.AcceptButton is Button)
+                            {
+                                dialog.BeginInvoke(new Action(((Button)dialog.AcceptButton).PerformClick));
+                            }
+                            else
+                            {
+                                dialog.DialogResult = (DialogResult)answer;
+                            }
                         }
                     }
                 };
@@ -163,6 +175,24 @@ namespace Cubepad.Tests
                 action();
             }
             return seen;
+        }
+
+        /// <summary>
+        /// Presses the key in the editor as the message loop delivers it: first to the shortcut
+        /// keys of the form's menus, then, if none of them takes it, to the text box.
+        /// </summary>
+        public void Press(Keys key)
+        {
+            Message message = Message.Create(Box.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
+            if (!Box.PreProcessMessage(ref message))
+            {
+                typeof(TextBox).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Box, new object[] { message });
+            }
+        }
+
+        private static IEnumerable<Control> Controls(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Controls(c)));
         }
 
         private T Field<T>(string name)

@@ -85,6 +85,10 @@ namespace Cubepad.Tests
                 editor.Box.Text = "class B {}";
                 Assert.Equal(0, editor.Click(editor.Menu("File", "Save")));
                 Assert.Equal("class B {}", File.ReadAllText(path));
+
+                editor.Box.Text = "class C {}";
+                Assert.Equal(2, editor.Click(editor.Menu("File", "Open"), DialogResult.No, DialogResult.Cancel));
+                Assert.Equal("class C {}", editor.TextEditor.Text);
             });
         }
 
@@ -120,6 +124,10 @@ namespace Cubepad.Tests
                 Assert.Equal(0, editor.Click(editor.Menu("File", "Save")));
                 Assert.Equal("two", File.ReadAllText(second));
                 Assert.Equal("one", File.ReadAllText(first));
+
+                editor.Box.Text = "three";
+                Assert.Equal(1, editor.Click(editor.Menu("File", "Save As"), DialogResult.Cancel));
+                Assert.Equal("two", File.ReadAllText(second));
             });
         }
 
@@ -130,6 +138,10 @@ namespace Cubepad.Tests
             {
                 string path = editor.FilePath("exit.txt");
                 editor.Box.Text = "bye";
+
+                Assert.Equal(2, editor.Click(editor.Menu("File", "Exit"), DialogResult.Yes, DialogResult.Cancel));
+                Assert.False(editor.Form.IsDisposed);
+                Assert.Equal("bye", editor.TextEditor.Text);
 
                 Assert.Equal(2, editor.Click(editor.Menu("File", "Exit"), DialogResult.Yes, path));
 
@@ -184,6 +196,10 @@ namespace Cubepad.Tests
                 editor.Box.Select(1, 2);
                 editor.Click(editor.Menu("Edit", "Delete"));
                 Assert.Equal("a\r\ndef", editor.TextEditor.Text);
+
+                editor.Box.Select(4, 0);
+                editor.Press(Keys.Delete);
+                Assert.Equal("a\r\ndf", editor.TextEditor.Text);
 
                 editor.Box.Text = "a\r\ndef\r\n";
                 editor.Box.Select(editor.Box.TextLength, 0);
@@ -241,7 +257,7 @@ namespace Cubepad.Tests
                 new object[] { "C", "C#", "C#", "C# Source File", 5 },
                 new object[] { "C", "Coco", "Coco", "Coco File", 7 },
                 new object[] { "C", "Cubescript", "Cubescript", "Cubescript File", 8 },
-                new object[] { "C", "Cube Client Log", "CubeClientLog", "Cube Client Log File", 15 },
+                new object[] { "C", "Cube Client Log", "CubeClientLog", "Cube Client Log File", 16 },
                 new object[] { "C", "Cube Map Config", "CubeMapConfig", "Cube Map Config File", 8 },
                 new object[] { "H", "HTML", "HTML", "HTML Text File", 9 },
                 new object[] { "J", "Java", "Java", "Java Source File", 10 },
